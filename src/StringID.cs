@@ -669,6 +669,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         public const GXW3StringID IDS_INTELLIOFFSET_TI_DLG_DESCRIPTION = (GXW3StringID)2000132;
 
         /// <summary>
+        /// メッセージボックスのタイトル 文字列ID。
+        /// </summary>
+        public const GXW3StringID IDS_COMMON_APPNAME = (GXW3StringID)2000133;
+
+        /// <summary>
         /// 不正なパラメータがコントローラに指定されました。 データ型。
         /// </summary>
         public const GXW3StringID IDS_INTELLIOFFSET_ERR_4000000 = (GXW3StringID)4000000;
