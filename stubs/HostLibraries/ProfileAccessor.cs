@@ -1,5 +1,5 @@
 // Stand-in for the host's access to the module profiles: the error list (code, cause, remedy) of a
-// CPU type, read from the plain text file Profiles/<CPU type name>.txt beside this assembly.
+// CPU type, read from the plain text file Profiles/<CPU type name>.txt in the program's folder.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,7 +32,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// </summary>
         public bool Initialize(string cpuTypeName)
         {
-            string folder = Path.Combine(Path.GetDirectoryName(typeof(ProfileAccessor).Assembly.Location), "Profiles");
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Profiles");
             m_profilePath = Path.Combine(folder, cpuTypeName + ".txt");
             return cpuTypeName.Length > 0 && File.Exists(m_profilePath);
         }

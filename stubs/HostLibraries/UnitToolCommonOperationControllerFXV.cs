@@ -54,7 +54,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.U
     public class UnitToolCommonOperationControllerFXVProxy : IUnitToolCommonOperationControllerFXV, IDisposable
     {
         /// <summary>
-        /// 構成ファイルを指す環境変数。未設定なら本アセンブリの隣の controller.txt。
+        /// 構成ファイルを指す環境変数。未設定ならプログラムのフォルダの controller.txt。
         /// </summary>
         public const string CONFIG_VARIABLE = "OFFSETGAIN_CONTROLLER";
         private const int ADP_INTERVAL = 360;
@@ -84,7 +84,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.U
             string path = Environment.GetEnvironmentVariable(CONFIG_VARIABLE);
             if (string.IsNullOrEmpty(path))
             {
-                path = Path.Combine(Path.GetDirectoryName(typeof(UnitToolCommonOperationControllerFXVProxy).Assembly.Location), "controller.txt");
+                path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "controller.txt");
             }
             try
             {
