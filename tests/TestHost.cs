@@ -46,7 +46,7 @@ SD7062 = 12010
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public readonly List<string> Messages = new List<string>();
         /// <summary>
-        /// Code, cause and remedy of the last error detail dialog.
+        /// Code, cause and remedy of the last error detail dialog, then its caption, labels and button.
         /// </summary>
         public string[] Detail;
         public OffsetGainTIDlg Dialog;
@@ -142,8 +142,8 @@ SD7062 = 12010
                 }
                 else if (form is OffsetGainUnitErrDetailDlg)
                 {
-                    Detail = new[] { "m_errCodeTextBox", "m_descriptionTextBox", "m_solutionTextBox" }
-                        .Select(name => form.Controls[name].Text).ToArray();
+                    Detail = new[] { "m_errCodeTextBox", "m_descriptionTextBox", "m_solutionTextBox", "m_errCodeLabel", "m_contentLabel", "m_disposalLabel", "m_closeButton" }
+                        .Select(name => form.Controls[name].Text).Concat(new[] { form.Text }).ToArray();
                     form.Close();
                 }
             }

@@ -176,7 +176,7 @@ namespace OffsetGain.Tests
                 host.Pump(1300);
                 host.Click("m_errDetailsButton");
                 host.Pump(200);
-                Assert.Equal(new[] { "01A2", "オフセット・ゲイン調整値が範囲外です。", "基準温度を確認し、再度調整してください。" }, host.Detail);
+                Assert.Equal(new[] { "01A2", "オフセット・ゲイン調整値が範囲外です。", "基準温度を確認し、再度調整してください。", "コード", "内容", "処置", "閉じる", "エラー詳細" }, host.Detail);
             }
         }
 
