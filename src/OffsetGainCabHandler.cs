@@ -1209,7 +1209,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, setOffsetFlagDeviceNumSD + chCount * CHANNEL_INTERVAL);
                     writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref readValue);
                     if (!writeRet) {
-                        return lret;
+                        return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // The value just read from the channel's input register is stored unchanged as
                     // its offset or gain.
@@ -1221,7 +1221,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     // SDxxx(オフセット/ゲイン)にセットする
                     writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, readValue);
                     if (!writeRet) {
-                        return lret;
+                        return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }                                                            
                 }
             }

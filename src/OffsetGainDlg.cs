@@ -158,8 +158,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// <returns>TRUE：成功 FALSE：失敗</returns>
         public Boolean ClearError(ref OffsetGainCabHandler offsetGainCabHandler, uint interval, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE offsetGainType = OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DEFAULT)
         {
-            // False only for a null handler. A failed clear still returns true and is reported
-            // through m_commErr and a message box.
+            // False for a null handler or a failed clear. A failed clear is also reported through
+            // m_commErr and a message box.
             if (null == offsetGainCabHandler)
             {
                 // 引数のチェック
@@ -212,7 +212,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
             // カーソルを元に戻す
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
-            return true;
+            return (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS == ret);
         }
 
         /// <summary>
@@ -452,11 +452,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // このままだと、ユニットにオフセットゲインの変更許可を通知することができない
                 // その旨をメッセージで通知して処理を抜ける
                 message = m_stringTable.GetString(GXW3StringID.IDS_UNIT_TOOL_OPERATION_ERR_CLOSE_BY_KILL);
-                // The close goes ahead without finalizing or disposing the client. Polling is not
-                // restarted.
+                // The close goes ahead without finalizing or disposing the client. Polling, which a
+                // failed error clear or change-allow restarts, is stopped.
                 MessageBox.Show(message,
                     m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.StopErrorWatch();
                 return;
             }
 
