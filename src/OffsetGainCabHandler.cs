@@ -284,18 +284,18 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// <summary>
         /// Run status the controller must report before calibration can start.
         /// </summary>
-        private const int SET_ERROR = 0x0001;
+        private const int RUN_STATUS_ADJUSTABLE = 0x0001;
         private const int INTELLIOFFSETGAIN_MAX_CH = 8;
         private const int DLG_OK = 0x0001;
         // (57871)0xE20F
-        private const int OFFSETGAIN_WRITE_ARROW_CODE_AD = 0xE20F;
+        private const int OFFSETGAIN_WRITE_ALLOW_CODE_AD = 0xE20F;
         // (57872)0xE210
-        private const int OFFSETGAIN_WRITE_ARROW_CODE_DA = 0xE210;
+        private const int OFFSETGAIN_WRITE_ALLOW_CODE_DA = 0xE210;
         // (57877)0xE215
-        private const int OFFSETGAIN_WRITE_ARROW_CODE_TI_PT = 0xE215;
+        private const int OFFSETGAIN_WRITE_ALLOW_CODE_TI_PT = 0xE215;
         // (57882)0xE21A
-        private const int OFFSETGAIN_WRITE_ARROW_CODE_TI_TC = 0xE21A;
-        private const int SER_ERROR_CLEAR = 0x0032;
+        private const int OFFSETGAIN_WRITE_ALLOW_CODE_TI_TC = 0xE21A;
+        private const int SM_ERROR_CLEAR = 0x0032;
         /// <summary>
         /// Address distance between channels on one adapter, 40.
         /// </summary>
@@ -570,8 +570,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             bool lret = false;
             ulong[] datasize = { 0, 0, 0 };
             string[] deviceList = { "", "", "" };
-            ushort[] ret_value1 = new ushort[2];
-            ushort[] ret_value2 = new ushort[2];
+            ushort[] bitValue = new ushort[2];
+            ushort[] wordValue = new ushort[2];
             ulong[] dummy1 = new ulong[2];
             ulong[] dummy2 = new ulong[2];
             int leftByte = 0;
@@ -579,16 +579,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             if (m_dzClient != null) {
                 datasize[(int)datatype] = 1;
                 deviceList[(int)datatype] = addr;
-                lret = m_dzClient.DeviceReadRun(datasize[0], datasize[1], 0, 0, deviceList[0], deviceList[1], "", "", ref ret_value1, ref ret_value2, ref dummy1, ref dummy2, 0, out leftByte);
+                lret = m_dzClient.DeviceReadRun(datasize[0], datasize[1], 0, 0, deviceList[0], deviceList[1], "", "", ref bitValue, ref wordValue, ref dummy1, ref dummy2, 0, out leftByte);
                 if (!lret) {
                     ShowNaviErrorMessage();
                 } else {
                     switch (datatype) {
                         case OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT:
-                            value = (uint)ret_value1[0];
+                            value = (uint)bitValue[0];
                             break;
                         case OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD:
-                            value = ret_value2[0];
+                            value = wordValue[0];
                             break;
                     }
                 }
@@ -628,8 +628,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             bool lret = false;
             ulong[] datasize = { 0, 0, 0 };
             string[] deviceList = { "", "", "" };
-            ushort[] writeValue1 = new ushort[1];
-            ushort[] writeValue2 = new ushort[1];
+            ushort[] bitValue = new ushort[1];
+            ushort[] wordValue = new ushort[1];
             ulong[] dummy1 = new ulong[1];
             ulong[] dummy2 = new ulong[1];
             int leftByte = 0;
@@ -639,13 +639,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 deviceList[(int)datatype] = addr;
                 switch (datatype) {
                     case OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT:
-                        writeValue1[0] = (ushort)value;
+                        bitValue[0] = (ushort)value;
                         break;
                     case OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD:
-                        writeValue2[0] = (ushort)value;
+                        wordValue[0] = (ushort)value;
                         break;
                 }
-                lret = m_dzClient.DeviceWriteRun(datasize[0], datasize[1], 0, 0, deviceList[0], deviceList[1], "", "", writeValue1, writeValue2, dummy1, dummy2, out leftByte);
+                lret = m_dzClient.DeviceWriteRun(datasize[0], datasize[1], 0, 0, deviceList[0], deviceList[1], "", "", bitValue, wordValue, dummy1, dummy2, out leftByte);
                 if (!lret) {
                     ShowNaviErrorMessage();
                 }
@@ -737,8 +737,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
         /// <summary>
         /// Entry to calibration mode. It first checks that the selected slot holds the expected
-        /// module and that the controller reports status SET_ERROR (1). It then saves the current
-        /// settings, turns change-allow on, and writes the calibration defaults. If allow or
+        /// module and that the controller reports status RUN_STATUS_ADJUSTABLE (1). It then saves
+        /// the current settings, turns change-allow on, and writes the calibration defaults. If allow or
         /// initialize fails, the saved values are written back. If the save itself fails, nothing
         /// was changed, so nothing is restored. A TIMEOUT result is returned without a message box.
         /// </summary>
@@ -767,7 +767,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // m_dzClient is used without a null check. This relies on CheckSysInfoData having
             // returned false when no client could be created.
             lret2 = m_dzClient.GetStatus(out runStatus);
-            if (!lret2 || SET_ERROR != runStatus) 
+            if (!lret2 || RUN_STATUS_ADJUSTABLE != runStatus) 
             {
                 MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return lret;
@@ -967,12 +967,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             string addr = "";
 
             // SM50=1(エラークリア要求有)
-            addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, SER_ERROR_CLEAR);
+            addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, SM_ERROR_CLEAR);
             result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON);
             if (result) 
             {
                 // エラーコードがクリアされたのを確認
-                addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, SER_ERROR_CLEAR);
+                addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, SM_ERROR_CLEAR);
                 lret = Watch(addr, (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, OFFSETGAIN_WRITE_TIMEOUT_DEFAULT, OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT) ;                                
             }
             return lret;
@@ -980,15 +980,15 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         }
 
         /// <summary>
-        /// modifyStaus is a channel bit mask (bit i = channel i). For each set bit this writes the
+        /// modifyStatus is a channel bit mask (bit i = channel i). For each set bit this writes the
         /// allow code to the channel's SD register and sets the write relay. It then waits for the
         /// module to clear the SD code to 0, which is taken as completion, and finally resets the
         /// relay. The first failing channel stops the loop, so later channels are not registered.
         /// </summary>
-        public OFFSETGAIN_RESULT RegisterOffsetGain(ushort modifyStaus, OFFSETGAIN_GROUP_TYPE offsetGainType, ref uint errCode) {
+        public OFFSETGAIN_RESULT RegisterOffsetGain(ushort modifyStatus, OFFSETGAIN_GROUP_TYPE offsetGainType, ref uint errCode) {
             OFFSETGAIN_RESULT lret = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             bool result = false;
-            bool bTemperatureTC = false;
+            bool bOutputAllow = false;
             string addr = "";
             int regStartSd = 0;
             int regStartSm = 0;
@@ -999,8 +999,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 case OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD:
                     regStartSd = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.OffsetGainWriteAllowCode);
                     regStartSm = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDEVICE_ITEM_AD.OffsetGainWrite);
-                    regCode = OFFSETGAIN_WRITE_ARROW_CODE_AD;
-                    bTemperatureTC = false;
+                    regCode = OFFSETGAIN_WRITE_ALLOW_CODE_AD;
+                    bOutputAllow = false;
                     break;
                 case OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI:
                     regStartSd = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetGainWriteAllowCode);
@@ -1010,26 +1010,26 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     // through to the TC code.
                     if (OFFSETGAIN_UNIT_SPECIFIC_CODE_TI_PT == identInfo) {
                         // 入力値は白金測温抵抗体(JIS/IEC1602)の場合
-                        regCode = OFFSETGAIN_WRITE_ARROW_CODE_TI_PT;
+                        regCode = OFFSETGAIN_WRITE_ALLOW_CODE_TI_PT;
                     } else {
                         // 上記以外
-                        regCode = OFFSETGAIN_WRITE_ARROW_CODE_TI_TC;
+                        regCode = OFFSETGAIN_WRITE_ALLOW_CODE_TI_TC;
                     }
                     // For TI and AD, SetChangeAllow is called with outputAllow false. Only DA sets
-                    // bTemperatureTC to true, which also writes its output-change relay.
-                    bTemperatureTC = false;
+                    // bOutputAllow to true, which also writes its output-change relay.
+                    bOutputAllow = false;
                     break;
                 default:
                     regStartSd = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.OffsetGainWriteAllowCode);
                     regStartSm = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDEVICE_ITEM_DA.OffsetGainWrite);
-                    regCode = OFFSETGAIN_WRITE_ARROW_CODE_DA;
-                    bTemperatureTC = true;
+                    regCode = OFFSETGAIN_WRITE_ALLOW_CODE_DA;
+                    bOutputAllow = true;
                     break;
             }
 
             OFFSETGAIN_RESULT allowret = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             // 変化許可書込許可
-            allowret = SetChangeAllow(offsetGainType, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, bTemperatureTC);
+            allowret = SetChangeAllow(offsetGainType, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, bOutputAllow);
             if (allowret == OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS) {
                 // TI系
                 if (OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI == offsetGainType) {
@@ -1043,7 +1043,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 for (ushort i = 0; i < m_ChannelNum; i++) {
                     // 1 << i with i below m_ChannelNum (at most 8 here) fits well within the
                     // ushort mask.
-                    if ((modifyStaus & (1 << i)) != 0) {
+                    if ((modifyStatus & (1 << i)) != 0) {
                         // オフセット・ゲイン書込許可コードを書き込む
                         addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, regStartSd + i * CHANNEL_INTERVAL);
                         result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, regCode);
@@ -1176,14 +1176,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             OFFSETGAIN_RESULT lret = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             // AD_Offset_Startフラグ
             int setOffsetFlagDeviceNumSM = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDEVICE_ITEM_AD.ADChangeFlg);
-            // AD_Offset_Start実施トグル
-            int setOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.AnalogInputValue);
+            // 入力値
+            int inputValueDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.AnalogInputValue);
             // オフセット
             int offsetTempDeviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.OffsetValue);
             // ゲイン
             int gainTempDeviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.GainValue);
             for (int chCount = 0; chCount < m_ChannelNum; chCount++) {
-                bool writeRet = false;
+                bool result = false;
                 string addr = "";
                 uint readValue = 0;
                 if ((0 != (offsetCh & (1 << chCount))) || 
@@ -1206,9 +1206,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         return lret;
                     }
                     // SD000（入力値）を読み出す
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, setOffsetFlagDeviceNumSD + chCount * CHANNEL_INTERVAL);
-                    writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref readValue);
-                    if (!writeRet) {
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, inputValueDeviceNumSD + chCount * CHANNEL_INTERVAL);
+                    result = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref readValue);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // The value just read from the channel's input register is stored unchanged as
@@ -1219,8 +1219,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, gainTempDeviceNum + chCount * CHANNEL_INTERVAL);    // ゲイン
                     }
                     // SDxxx(オフセット/ゲイン)にセットする
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, readValue);
-                    if (!writeRet) {
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, readValue);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }                                                            
                 }
@@ -1237,58 +1237,58 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// </summary>
         private OFFSETGAIN_RESULT SetOffsetGainTI(uint offsetCh, uint gainCh, short[] arysOffsetTempVal, short[] arysGainTempVal) {
             // Gain_Offset_Startフラグ
-            int setTempDevNumSM_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDEVICE_ITEM_TI.TIChangeValue);
+            int startRelayDevNumSM_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDEVICE_ITEM_TI.TIChangeValue);
             // Gain_Offset_Start監視トグル
-            int settingTempDevNumSM_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDEVICE_ITEM_TI.TIChangeFlg);
+            int changeFlagDevNumSM_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDEVICE_ITEM_TI.TIChangeFlg);
             // 抵抗温度モニタ値(LOW)
-            int settingTempDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.ResistanceValueMonitorLow);
+            int resistanceLowDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.ResistanceValueMonitorLow);
             // 抵抗温度モニタ値(HIGH)
             int resistanceHighDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.ResistanceValueMonitorHigh);
 
-            short[] resistanceValue;
-            int tmpSetOffsetFlagDeviceNumSD;
-            int tmpSetInpuTemperatureLowDeviceNumSD;
-            int tmpSetInpuTemperatureHighDeviceNumSD;
+            short[] referenceTempVal;
+            int referenceDevNumSD_TI;
+            int inputLowDevNumSD_TI;
+            int inputHighDevNumSD_TI;
 
             if (offsetCh != 0) {
-                resistanceValue = arysOffsetTempVal;
+                referenceTempVal = arysOffsetTempVal;
 
-                tmpSetOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetValue);
-                tmpSetInpuTemperatureLowDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetInputValueLow);
-                tmpSetInpuTemperatureHighDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetInputValueHigh);
+                referenceDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetValue);
+                inputLowDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetInputValueLow);
+                inputHighDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.OffsetInputValueHigh);
             } else {
-                resistanceValue = arysGainTempVal;
-                tmpSetOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.GainValue);
-                tmpSetInpuTemperatureLowDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.GainInputValueLow);
-                tmpSetInpuTemperatureHighDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.GainInputValueHigh);
+                referenceTempVal = arysGainTempVal;
+                referenceDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.GainValue);
+                inputLowDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.GainInputValueLow);
+                inputHighDevNumSD_TI = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDEVICE_ITEM_TI.GainInputValueHigh);
             }
 
             for (int chCount = 0; chCount < m_ChannelNum; chCount++) {
-                bool writeRet = false;
+                bool result = false;
                 string addr = "";
-                uint instValue = 0;
-                uint instLowValue = 0;
+                uint highValue = 0;
+                uint lowValue = 0;
 
                 
                 if ((0 != (offsetCh & (1 << chCount))) || 
                     (0 != (gainCh & (1 << chCount)))) {
                     // 【SM】オフセットゲイン開始フラグ
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, setTempDevNumSM_TI + chCount * CHANNEL_INTERVAL);
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, startRelayDevNumSM_TI + chCount * CHANNEL_INTERVAL);
                     // 開始通知をOFFにする 
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF);
-                    if (!writeRet) {
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }             
                     // 比較抵抗値をオフセット値/ゲイン値にセットする
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, tmpSetOffsetFlagDeviceNumSD + chCount * CHANNEL_INTERVAL);
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, referenceDevNumSD_TI + chCount * CHANNEL_INTERVAL);
                     // A negative short reference value is cast to uint and then cut to 16 bits in
                     // Write. Example: -5 is written as 0xFFFB.
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, (uint)resistanceValue[chCount]);
-                    if (!writeRet) {
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, (uint)referenceTempVal[chCount]);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // トグル待ちを行う
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, settingTempDevNumSM_TI + chCount * CHANNEL_INTERVAL);
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, changeFlagDevNumSM_TI + chCount * CHANNEL_INTERVAL);
                     OFFSETGAIN_RESULT lret = Watch(addr, (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, OFFSETGAIN_WRITE_TIMEOUT_DEFAULT);
                     if (OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != lret) {
                         uint errCh = 0;
@@ -1302,34 +1302,34 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     }
 
                     // 【SD】抵抗温度モニタ値(LOW)
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, settingTempDevNumSD_TI + chCount * CHANNEL_INTERVAL);
-                    writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref instLowValue);
-                    if (!writeRet) {
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, resistanceLowDevNumSD_TI + chCount * CHANNEL_INTERVAL);
+                    result = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref lowValue);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // 【SD】抵抗温度モニタ値(HIGH)
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, resistanceHighDevNumSD_TI + chCount * CHANNEL_INTERVAL);
-                    writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref instValue);
-                    if (!writeRet) {
+                    result = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref highValue);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // 【SD】入力値(LOW)
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, tmpSetInpuTemperatureLowDeviceNumSD + chCount * CHANNEL_INTERVAL);
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, instLowValue);
-                    if (!writeRet) {
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, inputLowDevNumSD_TI + chCount * CHANNEL_INTERVAL);
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, lowValue);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // 【SD】入力値(HIGH)
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, tmpSetInpuTemperatureHighDeviceNumSD + chCount * CHANNEL_INTERVAL);
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, instValue);
-                    if (!writeRet) {
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, inputHighDevNumSD_TI + chCount * CHANNEL_INTERVAL);
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, highValue);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // 【SM】オフセットゲイン開始フラグ
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, setTempDevNumSM_TI + chCount * CHANNEL_INTERVAL);
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, startRelayDevNumSM_TI + chCount * CHANNEL_INTERVAL);
                     // 変化許可を行う
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON);
-                    if (!writeRet) {
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON);
+                    if (!result) {
                         return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                     // Pumps pending UI messages between channels, because the waits here run on
@@ -1349,28 +1349,28 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// </summary>
         public OFFSETGAIN_RESULT SetOffsetGainOfTuning(int channel, uint saveValue, bool offsetChecked) {
             OFFSETGAIN_RESULT lret = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
-            bool writeRet = false;
+            bool result = false;
             string addr = "";
             uint readValue = 0;
-            int tmpSetOffsetFlagDeviceNumSD = 0;
-            tmpSetOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.DigitalValue);
-            addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, tmpSetOffsetFlagDeviceNumSD + channel * CHANNEL_INTERVAL);
-            writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, saveValue);
-            if (writeRet) {
+            int deviceNumSD = 0;
+            deviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.DigitalValue);
+            addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNumSD + channel * CHANNEL_INTERVAL);
+            result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, saveValue);
+            if (result) {
                 System.Threading.Thread.Sleep(OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT);
-                tmpSetOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.AnalogOutput);
-                addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, tmpSetOffsetFlagDeviceNumSD + channel * CHANNEL_INTERVAL);
-                writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref readValue);
-                if (writeRet) {
+                deviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.AnalogOutput);
+                addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNumSD + channel * CHANNEL_INTERVAL);
+                result = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref readValue);
+                if (result) {
                     // オフセット
                     if (offsetChecked) {
-                        tmpSetOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.OffsetValue);
+                        deviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.OffsetValue);
                     } else {
-                        tmpSetOffsetFlagDeviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.GainValue);
+                        deviceNumSD = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.GainValue);
                     }
-                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, tmpSetOffsetFlagDeviceNumSD + channel * CHANNEL_INTERVAL);
-                    writeRet = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, readValue);
-                    if (writeRet) {
+                    addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNumSD + channel * CHANNEL_INTERVAL);
+                    result = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, readValue);
+                    if (result) {
                         lret = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS;
                     }
                 }
@@ -1651,18 +1651,18 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 List<string> bitDeviceList = new List<string>();
                 List<string> wordDeviceList = new List<string>();
                 ushort[] bitValue = new ushort[SMDevInitilizeDefine_AD.Length];
-                for (int smitzCnt = 0; smitzCnt < SMDevInitilizeDefine_AD.Length; smitzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDevInitilizeDefine_AD[smitzCnt][0]);
+                for (int smDevCnt = 0; smDevCnt < SMDevInitilizeDefine_AD.Length; smDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDevInitilizeDefine_AD[smDevCnt][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, deviceNum + channelCount * CHANNEL_INTERVAL);
                     bitDeviceList.Add(addr);
-                    bitValue[smitzCnt] = (ushort)SMDevInitilizeDefine_AD[smitzCnt][1];
+                    bitValue[smDevCnt] = (ushort)SMDevInitilizeDefine_AD[smDevCnt][1];
                 }
                 ushort[] wordValue = new ushort[SDDevInitilizeDefine_AD.Length];
-                for (int sditzCnt = 0; sditzCnt < SDDevInitilizeDefine_AD.Length; sditzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDevInitilizeDefine_AD[sditzCnt][0]);
+                for (int sdDevCnt = 0; sdDevCnt < SDDevInitilizeDefine_AD.Length; sdDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDevInitilizeDefine_AD[sdDevCnt][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNum + channelCount * CHANNEL_INTERVAL);
                     wordDeviceList.Add(addr);
-                    wordValue[sditzCnt] = (ushort)SDDevInitilizeDefine_AD[sditzCnt][1];
+                    wordValue[sdDevCnt] = (ushort)SDDevInitilizeDefine_AD[sdDevCnt][1];
                 }
                 result = WriteALL(bitDeviceList, wordDeviceList, bitValue, wordValue);
                 if (!result) {
@@ -1682,18 +1682,18 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 List<string> bitDeviceList = new List<string>();
                 List<string> wordDeviceList = new List<string>();
                 ushort[] bitValue = new ushort[SMDevInitilizeDefine_TI.Length];
-                for (int smitzCnt = 0; smitzCnt < SMDevInitilizeDefine_TI.Length; smitzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDevInitilizeDefine_TI[smitzCnt][0]);
+                for (int smDevCnt = 0; smDevCnt < SMDevInitilizeDefine_TI.Length; smDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDevInitilizeDefine_TI[smDevCnt][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, deviceNum + channelCount * CHANNEL_INTERVAL);
                     bitDeviceList.Add(addr);
-                    bitValue[smitzCnt] = (ushort)SMDevInitilizeDefine_TI[smitzCnt][1];
+                    bitValue[smDevCnt] = (ushort)SMDevInitilizeDefine_TI[smDevCnt][1];
                 }
                 ushort[] wordValue = new ushort[SDDevInitilizeDefine_TI.Length];
-                for (int sditzCnt = 0; sditzCnt < SDDevInitilizeDefine_TI.Length; sditzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDevInitilizeDefine_TI[sditzCnt][0]);
+                for (int sdDevCnt = 0; sdDevCnt < SDDevInitilizeDefine_TI.Length; sdDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDevInitilizeDefine_TI[sdDevCnt][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNum + channelCount * CHANNEL_INTERVAL);
                     wordDeviceList.Add(addr);
-                    wordValue[sditzCnt] = (ushort)SDDevInitilizeDefine_TI[sditzCnt][1];
+                    wordValue[sdDevCnt] = (ushort)SDDevInitilizeDefine_TI[sdDevCnt][1];
                 }
                 result = WriteALL(bitDeviceList, wordDeviceList, bitValue, wordValue);
                 if (!result) {
@@ -1713,18 +1713,18 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 List<string> bitDeviceList = new List<string>();
                 List<string> wordDeviceList = new List<string>();
                 ushort[] bitValue = new ushort[SMDevInitilizeDefine_DA.Length];
-                for (int smitzCnt = 0; smitzCnt < SMDevInitilizeDefine_DA.Length; smitzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDevInitilizeDefine_DA[smitzCnt][0]);
+                for (int smDevCnt = 0; smDevCnt < SMDevInitilizeDefine_DA.Length; smDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDevInitilizeDefine_DA[smDevCnt][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, deviceNum + channelCount * CHANNEL_INTERVAL);
                     bitDeviceList.Add(addr);
-                    bitValue[smitzCnt] = (ushort)SMDevInitilizeDefine_DA[smitzCnt][1];
+                    bitValue[smDevCnt] = (ushort)SMDevInitilizeDefine_DA[smDevCnt][1];
                 }
                 ushort[] wordValue = new ushort[SDDevInitilizeDefine_DA.Length];
-                for (int sditzCnt = 0; sditzCnt < SDDevInitilizeDefine_DA.Length; sditzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDevInitilizeDefine_DA[sditzCnt][0]);
+                for (int sdDevCnt = 0; sdDevCnt < SDDevInitilizeDefine_DA.Length; sdDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDevInitilizeDefine_DA[sdDevCnt][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNum + channelCount * CHANNEL_INTERVAL);
                     wordDeviceList.Add(addr);
-                    wordValue[sditzCnt] = (ushort)SDDevInitilizeDefine_DA[sditzCnt][1];
+                    wordValue[sdDevCnt] = (ushort)SDDevInitilizeDefine_DA[sdDevCnt][1];
                 }
                 result = WriteALL(bitDeviceList, wordDeviceList, bitValue, wordValue);
                 if (!result) 
@@ -1759,17 +1759,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // Index 0 of the saved SM values is the change-allow relay. It is skipped here and
                 // written back alone after all other devices, so the module does not take in
                 // changes while the rest is still being restored.
-                for (int smitzCnt = 1; smitzCnt < saveDevice.SMDevSave_AD.Length; smitzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDevSaveDefine_AD[smitzCnt]);
+                for (int smDevCnt = 1; smDevCnt < saveDevice.SMDevSave_AD.Length; smDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDevSaveDefine_AD[smDevCnt]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, deviceNum + channelCount * CHANNEL_INTERVAL);
                     bitDeviceList.Add(addr);
-                    bitValue[smitzCnt - 1] = (ushort)saveDevice.SMDevSave_AD[smitzCnt];
+                    bitValue[smDevCnt - 1] = (ushort)saveDevice.SMDevSave_AD[smDevCnt];
                 }
-                for (int sditzCnt = 0; sditzCnt < saveDevice.SDDevSave_AD.Length; sditzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDevSaveDefine_AD[sditzCnt]);
+                for (int sdDevCnt = 0; sdDevCnt < saveDevice.SDDevSave_AD.Length; sdDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDevSaveDefine_AD[sdDevCnt]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNum + channelCount * CHANNEL_INTERVAL);
                     wordDeviceList.Add(addr);
-                    wordValue[sditzCnt] = (ushort)saveDevice.SDDevSave_AD[sditzCnt];
+                    wordValue[sdDevCnt] = (ushort)saveDevice.SDDevSave_AD[sdDevCnt];
                 }
                 result = WriteALL(bitDeviceList, wordDeviceList, bitValue, wordValue);
                 if (!result) {
@@ -1805,17 +1805,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 List<string> wordDeviceList = new List<string>();
                 ushort[] bitValue = new ushort[saveDevice.SMDevSave_TI.Length - 1];
                 ushort[] wordValue = new ushort[saveDevice.SDDevSave_TI.Length];
-                for (int smitzCnt = 1; smitzCnt < saveDevice.SMDevSave_TI.Length; smitzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDevSaveDefine_TI[smitzCnt]);
+                for (int smDevCnt = 1; smDevCnt < saveDevice.SMDevSave_TI.Length; smDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SMDevice, (int)SMDevSaveDefine_TI[smDevCnt]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, deviceNum + channelCount * CHANNEL_INTERVAL);
                     bitDeviceList.Add(addr);
-                    bitValue[smitzCnt - 1] = (ushort)saveDevice.SMDevSave_TI[smitzCnt];
+                    bitValue[smDevCnt - 1] = (ushort)saveDevice.SMDevSave_TI[smDevCnt];
                 }
-                for (int sditzCnt = 0; sditzCnt < saveDevice.SDDevSave_TI.Length; sditzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDevSaveDefine_TI[sditzCnt]);
+                for (int sdDevCnt = 0; sdDevCnt < saveDevice.SDDevSave_TI.Length; sdDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.TI_SDDevice, (int)SDDevSaveDefine_TI[sdDevCnt]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNum + channelCount * CHANNEL_INTERVAL);
                     wordDeviceList.Add(addr);
-                    wordValue[sditzCnt] = (ushort)saveDevice.SDDevSave_TI[sditzCnt];
+                    wordValue[sdDevCnt] = (ushort)saveDevice.SDDevSave_TI[sdDevCnt];
                 }
                 result = WriteALL(bitDeviceList, wordDeviceList, bitValue, wordValue);
                 if (!result) {
@@ -1850,17 +1850,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 List<string> wordDeviceList = new List<string>();
                 ushort[] bitValue = new ushort[saveDevice.SMDevSave_DA.Length - 1];
                 ushort[] wordValue = new ushort[saveDevice.SDDevSave_DA.Length];
-                for (int smitzCnt = 1; smitzCnt < saveDevice.SMDevSave_DA.Length; smitzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDevSaveDefine_DA[smitzCnt]);
+                for (int smDevCnt = 1; smDevCnt < saveDevice.SMDevSave_DA.Length; smDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDevSaveDefine_DA[smDevCnt]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, deviceNum + channelCount * CHANNEL_INTERVAL);
                     bitDeviceList.Add(addr);
-                    bitValue[smitzCnt - 1] = (ushort)saveDevice.SMDevSave_DA[smitzCnt];
+                    bitValue[smDevCnt - 1] = (ushort)saveDevice.SMDevSave_DA[smDevCnt];
                 }
-                for (int sditzCnt = 0; sditzCnt < saveDevice.SDDevSave_DA.Length; sditzCnt++) {
-                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDevSaveDefine_DA[sditzCnt]);
+                for (int sdDevCnt = 0; sdDevCnt < saveDevice.SDDevSave_DA.Length; sdDevCnt++) {
+                    deviceNum = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDevSaveDefine_DA[sdDevCnt]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, deviceNum + channelCount * CHANNEL_INTERVAL);
                     wordDeviceList.Add(addr);
-                    wordValue[sditzCnt] = (ushort)saveDevice.SDDevSave_DA[sditzCnt];
+                    wordValue[sdDevCnt] = (ushort)saveDevice.SDDevSave_DA[sdDevCnt];
                 }
                 result = WriteALL(bitDeviceList, wordDeviceList, bitValue, wordValue);
                 if (!result) {
@@ -2116,8 +2116,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 string addr = "";
                 uint rangeValue = 0;
                 addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, rtdRangeDevNumSD_TI + chCount * CHANNEL_INTERVAL);
-                bool writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref rangeValue);
-                if (!writeRet) {
+                bool readRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, ref rangeValue);
+                if (!readRet) {
                     return false;
                 }
                 arysRangeMode[chCount] = (ushort)rangeValue;
@@ -2137,8 +2137,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             temperatureKind = 0;
             // Temperature unit is one relay per adapter, so no channel offset is added.
             addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, tempDevNumSM);
-            bool writeRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, ref retValue);
-            if (!writeRet) {
+            bool readRet = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, ref retValue);
+            if (!readRet) {
                 return false;
             }
             m_TemperatureKind = (ushort)retValue;
