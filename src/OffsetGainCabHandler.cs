@@ -265,7 +265,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         private bool m_lock;
         private bool m_disposed;
         private object m_lockErrorMessage = new object();
-        private Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.UnitToolCommonOperationControllerFXV.IUnitToolCommonOperationControllerFXV m_dzClient;
+        private IUnitToolCommonOperationControllerFXV m_dzClient;
         // ADP番号
         private ushort m_ADPNo;
         // CH数
@@ -585,7 +585,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 } else {
                     switch (datatype) {
                         case OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT:
-                            value = (uint)bitValue[0];
+                            value = bitValue[0];
                             break;
                         case OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD:
                             value = wordValue[0];
@@ -1133,8 +1133,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         }
 
         public OFFSETGAIN_RESULT SetOffset(uint channel) {
-            OFFSETGAIN_RESULT lret = SetOffsetGain(channel, 0);
-            return lret;
+            return SetOffsetGain(channel, 0);
         }
 
         /// <summary>
@@ -1143,27 +1142,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// </summary>
         public OFFSETGAIN_RESULT SetOffsetTI(uint channel, short[] arysOffsetTempVal) {
             short[] dummy_arysGainTempVal = new short[m_ChannelNum];
-            for (int i = 0; i < dummy_arysGainTempVal.Length; i++) 
-            {
-                dummy_arysGainTempVal[i] = 0;
-            }
-            OFFSETGAIN_RESULT lret = SetOffsetGainTI(channel, 0, arysOffsetTempVal, dummy_arysGainTempVal);
-            return lret;
+            return SetOffsetGainTI(channel, 0, arysOffsetTempVal, dummy_arysGainTempVal);
         }
 
         public OFFSETGAIN_RESULT SetGain(uint channel) {
-            OFFSETGAIN_RESULT lret = SetOffsetGain(0, channel);
-            return lret;
+            return SetOffsetGain(0, channel);
         }
 
         public OFFSETGAIN_RESULT SetGainTI(uint channel, short[] arysGainTempVal) {
             short[] dummy_arysOffsetTempVal = new short[m_ChannelNum];
-            for (int i = 0; i < dummy_arysOffsetTempVal.Length; i++) 
-            {
-                dummy_arysOffsetTempVal[i] = 0;
-            }
-            OFFSETGAIN_RESULT lret = SetOffsetGainTI(0, channel, dummy_arysOffsetTempVal, arysGainTempVal);
-            return lret;
+            return SetOffsetGainTI(0, channel, dummy_arysOffsetTempVal, arysGainTempVal);
         }
         
         /// <summary>
@@ -1735,7 +1723,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             
             // Only channel 0 (mask 0x0001) has change-allow and output-change turned off here,
             // though the word defaults above were written to every channel.
-            lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, true, (uint)0x0001);
+            lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, true, 0x0001);
             if (OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == lret) {
                 return lret;
             }
@@ -1895,12 +1883,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             bool result = false;
             string addr = "";
             uint tmpValue = 0;
-            uint tmpSelectCh = 0;
-            tmpSelectCh |= (uint)(1 << channel);
+            uint selectCh = (uint)(1 << channel);
 
             // レンジ入力値書込
             // DAのオフセット・ゲイン書込許可の設定
-            lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, true, tmpSelectCh);
+            lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, true, selectCh);
             if (lret != OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE) {
                 // レンジ入力値をSDに書き込む
                 int rangeParamdevNumSD_DA = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.DigitalValue);
@@ -1920,7 +1907,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 }
 
                 // DAのオフセット・ゲイン書込許可の解除
-                lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, true, tmpSelectCh);
+                lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, true, selectCh);
                 if (lret != OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE) {
                     // 収束時間のタイムアップ待ち
                     System.Threading.Thread.Sleep(OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT);
@@ -1950,10 +1937,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
         public OFFSETGAIN_RESULT ChangeChannel(int channel) {
             OFFSETGAIN_RESULT lret = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
-            uint tmpSelectCh = 0;
-            tmpSelectCh |= (uint)(1 << channel);
+            uint selectCh = (uint)(1 << channel);
             // （DAのオフセット・ゲイン書込許可）モードを設定する
-            lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, true, tmpSelectCh);
+            lret = SetChangeAllow(OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, true, selectCh);
             if (OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == lret) {
                 return lret;
             }
@@ -1967,8 +1953,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// Example: "SM6301\0SM6302".
         /// </summary>
         private string BuildDeviceString(List<string> device) {
-            string str = string.Join("\0" ,device);
-            return str;
+            return string.Join("\0", device);
         }
 
         // Destructor
@@ -2011,7 +1996,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             int offset = 0;
-            if (!m_dzClient.GetSystemInformationData((ushort)0x0701, 0, ref length, ref sysinfo, ref offset))
+            if (!m_dzClient.GetSystemInformationData(0x0701, 0, ref length, ref sysinfo, ref offset))
             {
                 m_dzClient.ShowNaviErrorMessage();
                 return false;
@@ -2019,7 +2004,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
             sysinfo = new byte[length];
 
-            if (!m_dzClient.GetSystemInformationData((ushort)0x0701, 0, ref length, ref sysinfo, ref offset)) {
+            if (!m_dzClient.GetSystemInformationData(0x0701, 0, ref length, ref sysinfo, ref offset)) {
                 m_dzClient.ShowNaviErrorMessage();
                 return false;
             }
@@ -2069,7 +2054,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             try 
             {
                 int offset = 0;
-                if (!m_dzClient.GetSystemInformationData((ushort)SYSTEM_INFO_SUPPORT_TYPE_NAME_ADDRESS, 0, ref paramDataSize, ref paramData, ref offset))
+                if (!m_dzClient.GetSystemInformationData(SYSTEM_INFO_SUPPORT_TYPE_NAME_ADDRESS, 0, ref paramDataSize, ref paramData, ref offset))
                 {
                     ShowErrorMessage(GXW3StringID.IDS_OFFSETGAIN_READ_FAILED_UNIT_NAME);
                     return false;
@@ -2077,14 +2062,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
                 paramData = new byte[paramDataSize];
 
-                if (!m_dzClient.GetSystemInformationData((ushort)SYSTEM_INFO_SUPPORT_TYPE_NAME_ADDRESS, 0, ref paramDataSize, ref paramData, ref offset))
+                if (!m_dzClient.GetSystemInformationData(SYSTEM_INFO_SUPPORT_TYPE_NAME_ADDRESS, 0, ref paramDataSize, ref paramData, ref offset))
                 {
                     ShowErrorMessage(GXW3StringID.IDS_OFFSETGAIN_READ_FAILED_UNIT_NAME);
                     return false;
                 }
 
                 ushort supportTypeData = System.BitConverter.ToUInt16(paramData, SYSTEM_INFO_SUPPORT_TYPE_NAME_OFFSET);
-                if (0 == (Convert.ToInt32(SYSTEM_INFO_SUPPORT_TYPE_NAME_VALUE) & supportTypeData)) {
+                if (0 == (SYSTEM_INFO_SUPPORT_TYPE_NAME_VALUE & supportTypeData)) {
                     ShowErrorMessage(GXW3StringID.IDS_OFFSETGAIN_READ_FAILED_UNIT_NAME);
                     return false;
                 }
