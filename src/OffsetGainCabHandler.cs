@@ -452,7 +452,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     m_lock = true;
                     table = StringTable.CreateStringTable<OffsetGainCabHandler>(this);
                     message = table.GetString(id);
-                    MessageBox.Show(message, table.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(message, table.GetString(StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     m_lock = false;
                 } finally {
                     if (lockTaken) {
@@ -752,7 +752,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             StringTable table = StringTable.CreateStringTable<OffsetGainCabHandler>(this);
-            string title = table.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME);
+            string title = table.GetString(StringID.IDS_COMMON_APPNAME);
             string message = "";
             if (offsetGainType != OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI) 
             {

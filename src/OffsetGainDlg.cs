@@ -195,7 +195,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     message = m_stringTable.GetString(GXW3StringID.IDS_UNIT_TOOL_OPERATION_OFFSET_GAIN_TI_006_ERROR);
                 }
                 MessageBox.Show(message, 
-                    m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                    m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
@@ -319,7 +319,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     }
                     // Button3 is Cancel, so pressing Enter keeps the dialog open and writes
                     // nothing.
-                    DialogResult itemResult = MessageBox.Show(message, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), 
+                    DialogResult itemResult = MessageBox.Show(message, m_stringTable.GetString(StringID.IDS_COMMON_APPNAME), 
                         MessageBoxButtons.YesNoCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button3);
 
                     // タイマーを止める
@@ -352,7 +352,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                         message = m_stringTable.GetString(GXW3StringID.IDS_UNIT_TOOL_OPERATION_OFFSET_GAIN_TI_004_ERROR);
                                     }
                                     MessageBox.Show(message,
-                                        m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                        m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 }
                                 else	// (エラーコード取れなかった)
@@ -367,7 +367,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                         message = m_stringTable.GetString(GXW3StringID.IDS_UNIT_TOOL_OPERATION_OFFSET_GAIN_TI_003_ERROR);
                                     }
                                     MessageBox.Show(message,
-                                        m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                        m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 }
                                 // Keeps the form open so the user can retry. The tail of this
@@ -387,7 +387,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                     message = m_stringTable.GetString(GXW3StringID.IDS_UNIT_TOOL_OPERATION_OFFSET_GAIN_TI_003_ERROR);
                                 }
                                 MessageBox.Show(message,
-                                    m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                    m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 e.Cancel = true;
                                 break;
@@ -413,7 +413,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                             }
                             // 変更許可(1)を全チャネル(255)に通知する
                             ret = offsetGainCabHandler.SetChangeAllow(type, 
-                                         1u, 
+                                         (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, 
                                          isHold,
                                          255u);
                             // On failure this returns with e.Cancel still false. The form closes,
@@ -442,7 +442,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         message = m_stringTable.GetString(GXW3StringID.IDS_UNIT_TOOL_OPERATION_OFFSET_GAIN_TI_END);
                     }
                     MessageBox.Show(message,
-                        m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                        m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
@@ -455,20 +455,20 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // The close goes ahead without finalizing or disposing the client. Polling, which a
                 // failed error clear or change-allow restarts, is stopped.
                 MessageBox.Show(message,
-                    m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                    m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.StopErrorWatch();
                 return;
             }
 
             // Reached only when the close was not cancelled. That covers no changes, a successful
-            // Yes, a successful No, and any other answer. Type value 0 finalizes with
+            // Yes, a successful No, and any other answer. AD finalizes with
             // FinalizeForAD, TI with FinalizeForTI, and every other group, DA included, with
             // FinalizeForDA. Only after that is polling stopped and the client disposed.
             if (true != e.Cancel)
             {
                 // 補正値変更禁止通知(ユニットがこの通知をクリアするまで変更禁止のまま)
-                if (0 == (int)type)
+                if (OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD == type)
                     offsetGainCabHandler.FinalizeForAD();
                 else if (OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI == type)
                     offsetGainCabHandler.FinalizeForTI();

@@ -157,26 +157,21 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             /// </summary>
             OFFSETGAIN_SETMODE_OFFSET = 0,
             /// <summary>
-            /// OFFSETGAIN_RESULT_GAIN
+            /// OFFSETGAIN_SETMODE_GAIN
             /// ゲイン
             /// </summary>
-            OFFSETGAIN_RESULT_GAIN = 1,
+            OFFSETGAIN_SETMODE_GAIN = 1,
         }
-
-        /// <summary>
-        /// エラー監視タイマーのグループID
-        /// </summary>
-        private const uint TIMER_GROUP_ID_TI = 1000;
 
         /// <summary>
         /// 測温抵抗体用ユニットコード
         /// </summary>
-        private const ushort UNIT_CODE_PT = 24993;
+        private const ushort UNIT_CODE_PT = OffsetGainCabHandler.OFFSETGAIN_UNIT_SPECIFIC_CODE_TI_PT;
 
         /// <summary>
         /// 熱電対用ユニットコード
         /// </summary>
-        private const ushort UNIT_CODE_TC = 24992;
+        private const ushort UNIT_CODE_TC = OffsetGainCabHandler.OFFSETGAIN_UNIT_SPECIFIC_CODE_TI_TC;
 
         /// <summary>
         /// 温度単位
@@ -507,9 +502,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         
             // Each array has eight slots, one per row on the form, indexed by channel number minus
             // one. m_aryChRangeMode is passed by ref to GetRangeMode, which may replace it.
-            m_aryChRangeMode = new ushort[8];
-            m_aryszOffsetTempVal = new string[8];
-            m_aryszGainTempVal = new string[8];
+            m_aryChRangeMode = new ushort[INTELLIOFFSETGAIN_MAX_CH];
+            m_aryszOffsetTempVal = new string[INTELLIOFFSETGAIN_MAX_CH];
+            m_aryszGainTempVal = new string[INTELLIOFFSETGAIN_MAX_CH];
 
         }
 
@@ -524,7 +519,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             // Every failure below disposes the DzClient before returning false. Any step added to
             // this sequence should keep that pairing.
-            if (!base.Initialize(2u))
+            if (!base.Initialize((uint)OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI))
             {
                 m_handler.DisposeDzClient();
                 return false;
@@ -577,7 +572,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // aborts the dialog.
             DialogResult mb_result = MessageBox.Show(
                szMsg, 
-               m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+               m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                MessageBoxButtons.YesNo, 
                MessageBoxIcon.Warning, 
                MessageBoxDefaultButton.Button2);
@@ -586,9 +581,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 return false;
             }
            OffsetGainCabHandler.OFFSETGAIN_RESULT resultShift = m_handler.ShiftMode(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI);
-           // Any result other than the zero value aborts. Only a timeout gets its own message;
+           // Any result other than SUCCESS aborts. Only a timeout gets its own message;
            // other failures return without one.
-           if (0 != resultShift)
+           if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != resultShift)
             {
                 if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_TIMEOUT == resultShift)
                 {
@@ -596,7 +591,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
                     MessageBox.Show(
                        szMsg, 
-                       m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                       m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                        MessageBoxButtons.OK, 
                        MessageBoxIcon.Information);
                 }
@@ -612,7 +607,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         private void OnErrorClear()
         {
                   
-            bool bRet = ClearError(ref m_handler, TIMER_GROUP_ID_TI, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI);
+            bool bRet = ClearError(ref m_handler, INTELLIOFFSETGAIN_TIMER_VAL_TI, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI);
 
             if (!bRet)
             {
@@ -694,7 +689,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             OffsetGainCabHandler.OFFSETGAIN_RESULT ret = OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             string szMsg = "";	// 文字列操作用
-            short[] aryModifyVal = new short[8]; //書込む値配列
+            short[] aryModifyVal = new short[INTELLIOFFSETGAIN_MAX_CH]; //書込む値配列
 
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
@@ -706,7 +701,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 //調整CHを選択してない
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000006);
                 MessageBox.Show(szMsg,
-                            m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                            m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Information);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -718,21 +713,21 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
 
             // 15℃以上離れた温度を設定する
-            bool bRangeError = false;
+            bool bRangeOk = false;
             // Error watching is already stopped here. Every return below restarts it, except the
             // branch where SetOffsetTI fails, which leaves it stopped and the buttons disabled.
             // CheckRange returns true only when every checked channel passes.
-            bRangeError=  CheckRange(OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_OFFSET);
+            bRangeOk=  CheckRange(OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_OFFSET);
  
-            if(!bRangeError)
+            if(!bRangeOk)
             {
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000106);//15℃以上離れた値の為、設定できません
                 MessageBox.Show(szMsg,
-                            m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                            m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Information);
                 // エラー監視開始
-                StartErrorWatch(TIMER_GROUP_ID_TI);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 return;
             }
@@ -753,7 +748,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             DialogResult mb_result = MessageBox.Show(szMsg,
-                                           m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                           m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                            MessageBoxButtons.YesNo,
                                            MessageBoxIcon.Question,
                                            MessageBoxDefaultButton.Button2);
@@ -764,14 +759,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 // 制御権解除
                 ret = m_handler.SetChangeAllow(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI,
-                    1, false, wModifyCh);
+                    (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, false, wModifyCh);
                 if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == ret)
                 {
                     m_commErr = true;// 通信エラー発生
                     KillButtonEnable();
                 }
                 // エラー監視開始
-                StartErrorWatch(TIMER_GROUP_ID_TI);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 return;
             }
@@ -789,7 +784,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             this.Refresh();
 
             // 対象度数区分にOFFSET設定実行
-            ret = m_handler.SetOffsetTI((ushort)wModifyCh, aryModifyVal);
+            ret = m_handler.SetOffsetTI(wModifyCh, aryModifyVal);
 
             // The form is re-enabled before the result is examined, so it is usable again after
             // every outcome.
@@ -810,11 +805,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 //	オフセット設定で処理に時間が掛かり過ぎました。\n再違CPUとの通信状態をご確認の上、 \n再度操作してください。
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000002);
                 MessageBox.Show(szMsg,
-                                 m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                 m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                  MessageBoxButtons.OK,
                                  MessageBoxIcon.Information);
                 // エラー監視開始
-                StartErrorWatch(TIMER_GROUP_ID_TI);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 m_progress_Label.Text = "";
@@ -831,7 +826,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
           //   スライダを元に戻す。
             SetSettingFlg(true);
             // エラー監視開始
-            StartErrorWatch(TIMER_GROUP_ID_TI);
+            StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
             System.Windows.Forms.Cursor.Current = Cursors.Default;
         }
 
@@ -844,7 +839,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // SetGainTI. A change to one flow usually belongs in both.
             OffsetGainCabHandler.OFFSETGAIN_RESULT ret = OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             string szMsg = "";	// 文字列操作用
-            short[] aryModifyVal = new short[8]; //書込む値格納配列
+            short[] aryModifyVal = new short[INTELLIOFFSETGAIN_MAX_CH]; //書込む値格納配列
 
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
@@ -855,7 +850,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000006);
                 MessageBox.Show(szMsg,
-                            m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                            m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Information);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -866,20 +861,20 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 	        StopErrorWatch();
 
             // 15℃以上離れた温度を設定する
-            bool bRangeError = false;
+            bool bRangeOk = false;
             // As in OnSetOffset, error watching is stopped here, and every return restarts it
             // except the SetGainTI failure branch.
-            bRangeError = CheckRange(OFFSETGAIN_SETMODE.OFFSETGAIN_RESULT_GAIN);
+            bRangeOk = CheckRange(OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_GAIN);
 
-            if (!bRangeError)
+            if (!bRangeOk)
             {
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000107);
                 MessageBox.Show(szMsg,
-                            m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                            m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Information);
                 // エラー監視開始
-                StartErrorWatch(TIMER_GROUP_ID_TI);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 return;
             }
@@ -900,7 +895,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             DialogResult mb_result = MessageBox.Show(szMsg,
-                                           m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                           m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                            MessageBoxButtons.YesNo,
                                            MessageBoxIcon.Question,
                                            MessageBoxDefaultButton.Button2);
@@ -908,21 +903,21 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 // 制御権解除
                 ret = m_handler.SetChangeAllow(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI,
-                    1, false, wModifyCh);
+                    (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, false, wModifyCh);
                 if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == ret)
                 {
                     m_commErr = true;// 通信エラー発生
                     KillButtonEnable();
                 }
                 // エラー監視開始
-                StartErrorWatch(TIMER_GROUP_ID_TI);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 return;
             }
 
 
             //書込みにチェックOKの場合はGetを配列に格納
-            GetInputRange(ref aryModifyVal,OFFSETGAIN_SETMODE.OFFSETGAIN_RESULT_GAIN);
+            GetInputRange(ref aryModifyVal,OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_GAIN);
 
             //[自動的に処理が実行されます。画面を閉じないで、しばらくお待ち下さい。]
             m_progress_Label.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000109);
@@ -934,7 +929,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             this.Refresh();
 
             // 対象度数区分にGAIN設定実行
-            ret = m_handler.SetGainTI((ushort)wModifyCh, aryModifyVal);
+            ret = m_handler.SetGainTI(wModifyCh, aryModifyVal);
 
             this.Enabled = true;//画面全体の操作禁止終了
             
@@ -952,11 +947,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // ゲイン設定で処理に時間が掛かり過ぎました。\n再違CPUとの通信状態をご確認の上、 \n再度操作してください。
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000003);
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Information);
                 // エラー監視開始
-                StartErrorWatch(TIMER_GROUP_ID_TI);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
 
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 m_progress_Label.Text = "";
@@ -970,7 +965,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             //   スライダを元に戻す。
             SetSettingFlg(true);
             // エラー監視開始
-            StartErrorWatch(TIMER_GROUP_ID_TI);
+            StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
             System.Windows.Forms.Cursor.Current = Cursors.Default;
 
         }
@@ -978,9 +973,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// <summary>
         /// チェック
         /// </summary>
-        /// <param name="OFFSETGAIN_SETMODE">処理区分</param>
+        /// <param name="mode">処理区分</param>
         /// <returns></returns>
-        private bool CheckRange(OFFSETGAIN_SETMODE OFFSETGAIN_SETMODE)
+        private bool CheckRange(OFFSETGAIN_SETMODE mode)
         {
             float dChVal = 0.0f;
             UInt16 sw = 0;
@@ -996,7 +991,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 {
                     string szInputVal = "";
                     TextBox txtInputVal;
-                    if (OFFSETGAIN_SETMODE == OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_OFFSET)
+                    if (mode == OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_OFFSET)
                     {
                         txtInputVal = (TextBox)m_groupBox.Controls[OFFSET_TEMP_CHANNEL + (i + 1).ToString() + TEXTBOX_STR];
                     }
@@ -1050,7 +1045,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         private void GetInputRange(ref short[] arysTempVal, OFFSETGAIN_SETMODE mode)
         {
             string szInputTempVal = "";
-            short usInputTempVal = 0;
+            short sInputTempVal = 0;
 
             if (arysTempVal == null)
             {
@@ -1080,9 +1075,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     szInputTempVal = szInputTempVal.Replace(".", "");
                     // Convert.ToInt16 throws on text that is empty or not a number. CheckRange has
                     // already rejected an empty box on every checked channel before this runs.
-                    usInputTempVal = System.Convert.ToInt16(szInputTempVal);
+                    sInputTempVal = System.Convert.ToInt16(szInputTempVal);
 
-                    arysTempVal[i] = usInputTempVal;
+                    arysTempVal[i] = sInputTempVal;
                 }
                 else
                 {
@@ -1233,7 +1228,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                     
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Information);
                 return false;
@@ -1246,7 +1241,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                     
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Information);
                 return false;
@@ -1257,7 +1252,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 //	入力フォーマットが異なります。入力値は無視します。
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Information);
                 return false;
@@ -1272,7 +1267,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Information);
                 return false;
@@ -1288,7 +1283,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                 
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Information);
                 return false;
@@ -1303,7 +1298,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                
                 MessageBox.Show(szMsg,
-                                m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                 System.Windows.Forms.MessageBoxButtons.OK,
                                 System.Windows.Forms.MessageBoxIcon.Information);
                 return false;
@@ -1347,7 +1342,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                     
                         MessageBox.Show(szMsg,
-                                        m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                        m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Information);
                         return false;
@@ -1367,7 +1362,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         szMsg = m_stringTable.GetString(GXW3StringID.IDS_STRING2000122);
                     
                         MessageBox.Show(szMsg,
-                                        m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+                                        m_stringTable.GetString(StringID.IDS_COMMON_APPNAME),
                                         System.Windows.Forms.MessageBoxButtons.OK,
                                         System.Windows.Forms.MessageBoxIcon.Information);
                         return false;
@@ -1520,7 +1515,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         private void OnTimer(object sender, EventArgs e)
         {
            // Each tick polls through the base class with this dialog's group type and timer group.
-           TimerBase(ref m_handler, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI, TIMER_GROUP_ID_TI);
+           TimerBase(ref m_handler, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI, INTELLIOFFSETGAIN_TIMER_VAL_TI);
         }
 
         /// <summary>
@@ -1534,7 +1529,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             m_formLoading = true;// ロード中
 
             // エラー監視開始
-            StartErrorWatch(TIMER_GROUP_ID_TI);
+            StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
 
             // ユニット名生成 
             SetUnitName(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI);
@@ -1583,7 +1578,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // The close button, the Cancel key and Close all end here. CancelBase receives the
                 // mask of channels whose status boxes hold text.
                 ushort wModifyCh = GetModifyStatus();
-                CancelBase(ref m_handler, wModifyCh, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI, TIMER_GROUP_ID_TI, e);				    
+                CancelBase(ref m_handler, wModifyCh, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_TI, INTELLIOFFSETGAIN_TIMER_VAL_TI, e);				    
             }			       
         }
 
@@ -1847,7 +1842,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             int.TryParse(p.Replace(((Control)sender).Name, ""), out ch);
 
             string chkStr = textBox.Text;
-            bool isDetailFormat = false;;
+            bool isDetailFormat = false;
             
             // Check
             isDetailFormat = CheckDetailFormat(ref chkStr);
