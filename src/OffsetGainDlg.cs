@@ -57,7 +57,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// ダイアログ表示時のチェック抜け対策用
         /// </summary>
         protected Boolean m_formLoading;
-        // 設定値書込みで使use
+        // 設定値書込みで使用
         protected OffsetGainCabHandler m_handler;
         private Boolean m_settingCheckFlg;	// 設定値が変更されているか？   TRUE：変更
         private Boolean m_errFlg;	// エラー発生中か？    TRUE：エラー出力中
@@ -172,7 +172,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // エラー監視停止
             this.StopErrorWatch();
 
-            // エラークリア示示
+            // エラークリア指示
             OffsetGainCabHandler.OFFSETGAIN_RESULT ret = OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             // Polling was stopped beforehand so a tick cannot query the unit during the clear. It
             // is restarted below whatever the result.
@@ -478,7 +478,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // エラー監視を止める
                 this.StopErrorWatch();
 
-                //DzClienntを破棄する
+                //DzClientを破棄する
                 this.m_handler.DisposeDzClient();
             }
             else

@@ -92,7 +92,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             public string szHintStr;
 
             /// <summary>
-            /// OffsetGainParam構造体のコンストラクタ
+            /// ST_RANGE_DEF構造体のコンストラクタ
             /// </summary>
             /// <param name="usSwitchType">unitごとのレンジスイッチ値</param>
             /// <param name="szSwitchTypeStr">unitごとのレンジスイッチ文字列</param>
@@ -200,7 +200,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         private readonly OffsetGainTIDlg.ST_RANGE_DEF[][][] UnitRangeIDTable;
 
         /// <summary>
-        /// OffsetGainDlg クラスのコンストラクタ
+        /// OffsetGainTIDlg クラスのコンストラクタ
         /// </summary>
         public OffsetGainTIDlg()
         {
@@ -287,30 +287,30 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // table, which takes its strings at construction.
             m_stringTable = StringTable.CreateStringTable(this);
 
-            // r[OFFSETゲイン調整r[
+            // OFFSETゲイン調整
             this.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000017);
-            // OFFSETゲイン調整時、レンジ・現在の温度の確認を行ってからオフセット調整を実行して下さい。r[            
+            // OFFSETゲイン調整時、レンジ・現在の温度の確認を行ってからオフセット調整を実行して下さい。
             m_headlineLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000018);           
-            // ユニット名称r[
+            // ユニット名称
             m_unitNameLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000128);
-            // 温度表示単位r[
+            // 温度表示単位
             m_TemperatureKindLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000070);
         
-            // エラーコードr[
+            // エラーコード
             m_errCodeLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000020);
             
-            // エラー詳細r[
+            // エラー詳細
             m_errDetailsButton.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000061);
-            // エラーを解除r[
+            // エラーを解除
             m_errClearButton.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000021);
             
-            // OFFSET・GAIN調整r[
+            // OFFSET・GAIN調整
             m_groupBox.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000017);
-            // 調整ch指定r[
+            // 調整ch指定
             m_chSelectLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000022);
-            // オフセット状態r[
+            // オフセット状態
             m_offsetStateLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000023);
-            // ゲイン状態r[
+            // ゲイン状態
             m_gainStateLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000024);
             
            // ch1
@@ -330,21 +330,21 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // ch8
             m_offsetCh8CheckBox.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000035);
 
-            // オフセット設定r[
+            // オフセット設定
             m_offsetButton.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000025);
-            // ゲイン設定r[
+            // ゲイン設定
             m_gainButton.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000026);            
             // textBox
             m_description.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000132);
-            // 閉じるr[
+            // 閉じる
             m_closeButton.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000027);
 
-            // 設定レンジr[
+            // 設定レンジ
             m_rangeModeLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000119);
 
-            // オフセット温度r[
+            // オフセット温度
             m_offsetTempValueLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000120);
-            // ゲイン温度r[
+            // ゲイン温度
             m_gainTempValueLabel.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000121);
 
             m_guidance1Label.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000116);
@@ -823,7 +823,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
             // ステータスを「調整済」にする
             SetStatusDisp(OFFSET_CHANNEL);
-          //   スライダを元に戻す。
+            // 設定値変更ありにする
             SetSettingFlg(true);
             // エラー監視開始
             StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
@@ -962,7 +962,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
             // ステータスを「調整済」にする
             SetStatusDisp(GAIN_CHANNEL);
-            //   スライダを元に戻す。
+            // 設定値変更ありにする
             SetSettingFlg(true);
             // エラー監視開始
             StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_TI);
@@ -1507,8 +1507,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
         #region Event Method
         /// <summary>
-        /// 行コントロールイベンドワンドラ
-        /// コントロールボックス押下時の処理
+        /// エラー監視タイマのイベントハンドラ
         /// </summary>
         /// <param name=" sender">オブジェクト</param>
         /// <param name=" e">イベント</param>

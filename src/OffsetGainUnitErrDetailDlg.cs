@@ -61,9 +61,9 @@ public partial class OffsetGainUnitErrDetailDlg : Form
     }
 
     /// <summary>
-    /// Implementation of CDialog::OnInitDialog.
+    /// エラーコード、内容、処置を表示する
     /// </summary>
-    /// <returns>Return value of the original function.</returns>
+    /// <returns>常にTRUE</returns>
     private Boolean OnInitDialog()
     {
         // X4 gives at least four uppercase hex digits, so 0x1A2 shows as "01A2". Longer codes are
