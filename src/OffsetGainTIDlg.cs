@@ -772,7 +772,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             //書込みにチェックOKの場合はGetを配列に格納
-            GetInputRange(ref aryModifyVal, OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_OFFSET);
+            GetInputTempVal(ref aryModifyVal, OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_OFFSET);
 
             //[自動的に処理が実行されます。画面を閉じないで、しばらくお待ち下さい。]	
             m_progress_Label.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000108);
@@ -917,7 +917,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
 
             //書込みにチェックOKの場合はGetを配列に格納
-            GetInputRange(ref aryModifyVal,OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_GAIN);
+            GetInputTempVal(ref aryModifyVal,OFFSETGAIN_SETMODE.OFFSETGAIN_SETMODE_GAIN);
 
             //[自動的に処理が実行されます。画面を閉じないで、しばらくお待ち下さい。]
             m_progress_Label.Text = m_stringTable.GetString(GXW3StringID.IDS_STRING2000109);
@@ -1042,7 +1042,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// </summary>
         /// <param name="arysTempVal">取得した温度入力値</param>
         /// <param name="mode">OFFSET指示,GAIN指示</param>
-        private void GetInputRange(ref short[] arysTempVal, OFFSETGAIN_SETMODE mode)
+        private void GetInputTempVal(ref short[] arysTempVal, OFFSETGAIN_SETMODE mode)
         {
             string szInputTempVal = "";
             short sInputTempVal = 0;
